@@ -1,0 +1,6 @@
+namespace Desafio01_IceCreamMachine
+{
+    public class InvoicesGenerator : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Desafio01_IceCreamMachine
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
